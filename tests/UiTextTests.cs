@@ -18,6 +18,11 @@ namespace TableTennisSetup.Tests
             Assert.Equal("Language", UiText.T("Lingua"));
             Assert.Equal("not in the table", UiText.T("not in the table"));
             Assert.Null(UiText.T(null));
+
+            UiText.Code = "es";
+            string aspect = UiText.T("PICTURE ASPECT RATIO");
+            UiText.Code = "fr";
+            Assert.Equal("FORMAT DE L'IMAGE", UiText.T(aspect));
         }
 
         [Fact]
