@@ -476,9 +476,9 @@ new string[]{"✖ Specified ISO image not found on this computer.","✖ Image IS
                     int equals = line.IndexOf('=');
                     if (equals < 0 || !line.Substring(0, equals).Trim()
                             .Equals("game_language", StringComparison.OrdinalIgnoreCase)) continue;
-                    string allowed = line.Substring(equals + 1).Trim();
-                    value = allowed == "en" || allowed == "fr" || allowed == "de" ||
-                        allowed == "es" || allowed == "it" ? allowed : null;
+                    string code = line.Substring(equals + 1).Trim();
+                    value = code == "en" || code == "fr" || code == "de" ||
+                        code == "es" || code == "it" ? code : null;
                 }
                 return value;
             } catch { return null; }
@@ -540,8 +540,8 @@ new string[]{"✖ Specified ISO image not found on this computer.","✖ Image IS
             var content = node as ContentControl;
             if (content != null && content.Content is string) { content.Content = Message((string)content.Content); return; }
             foreach (object child in LogicalTreeHelper.GetChildren(node)) {
-                DependencyObject reusable = child as DependencyObject;
-                if (reusable != null) TranslateControls(reusable);
+                DependencyObject childNode = child as DependencyObject;
+                if (childNode != null) TranslateControls(childNode);
             }
         }
     }
